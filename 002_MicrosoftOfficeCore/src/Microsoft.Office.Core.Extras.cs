@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Core
 {
     /// <summary>
-    /// Local interop stubs matched to Office by GUID; a member the host calls must keep its DispId,
-    /// because calls go by dispatch ID, not by name or order.
+    /// Local interop stubs matched to Office by GUID; a member the host calls must keep its DispId and
+    /// its vtable slot, and a _VtblGap placeholder holds the slots of members left out.
     /// </summary>
     [ComImport()]
     [TypeIdentifier()]
@@ -39,6 +39,7 @@ namespace Microsoft.Office.Core
     [Guid("000C03A7-0000-0000-C000-000000000046")]
     public interface IRibbonUI
     {
+        void _VtblGap1_1();
         /// <summary>
         /// Makes the host query this control's callbacks again on its next redraw.
         /// </summary>

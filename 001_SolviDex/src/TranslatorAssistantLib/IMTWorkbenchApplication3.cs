@@ -8,6 +8,7 @@ namespace TranslatorAssistantLib
     [ComImport, Guid("34654EB7-5EFA-44CF-862C-653B3FB1B15D"), TypeIdentifier]
     public interface IMTWorkbenchApplication3
     {
+        void _VtblGap1_1();
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetTranslatedText();
